@@ -64,6 +64,7 @@ namespace DifGPS
                 }
             }
 
+            ResetFunctionSeries();
             CreatePlotView();
         }
 
