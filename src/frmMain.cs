@@ -240,10 +240,7 @@ namespace DifGPS
 
                     //average angle calculation
                     _arraySizeCounter++;
-                    // Triggers when the counter passes _arraySize, so each batch spans _arraySize
-                    // + 1 sentences; with the default 20, the batch closes on the 21st HDT
-                    // sentence.
-                    if (_arraySizeCounter > _arraySize)
+                    if (_arraySizeCounter >= _arraySize)
                     {
                         double _averageAngle = Helper.GetAverageAngle(angles);
                         string _average = _averageAngle.ToString("N3");
