@@ -37,9 +37,11 @@ namespace DifGPS
         private void frmMain_Load(object sender, EventArgs e)
         {
             // Fixes number parsing and formatting to '.' decimals whatever the machine culture,
-            // for the receiver's sentences and the N3 text that GetAverageOfAverages parses back.
+            // here and on the serial port's worker thread, for the receiver's sentences and the N3
+            // text that GetAverageOfAverages parses back.
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
             Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
+            CultureInfo.DefaultThreadCurrentCulture = Thread.CurrentThread.CurrentCulture;
 
             if (File.Exists(_settingsPath))
             {
@@ -81,17 +83,20 @@ namespace DifGPS
         {
             // The x coordinate is the running HDT count, which restarts at 0 on each connect while
             // earlier points remain.
-            fsCurrentAngle.Points.Add(new DataPoint(_hdtCounter, value));
+            lock (plotViewCurrentAngle.Model.SyncRoot)
+                fsCurrentAngle.Points.Add(new DataPoint(_hdtCounter, value));
             plotViewCurrentAngle.InvalidatePlot(true);
         }
 
         private void AddToAverageAngleFunctionSeries(double value, double standardDeviation)
         {
             _averageAngleCalculationCount++;
-            fsAverageAngle.Points.Add(new DataPoint(_averageAngleCalculationCount, value));
+            lock (plotViewAverageAngle.Model.SyncRoot)
+                fsAverageAngle.Points.Add(new DataPoint(_averageAngleCalculationCount, value));
             plotViewAverageAngle.InvalidatePlot(true);
 
-            fsStandardDeviation.Points.Add(new DataPoint(_averageAngleCalculationCount, standardDeviation));
+            lock (plotViewStandardDeviation.Model.SyncRoot)
+                fsStandardDeviation.Points.Add(new DataPoint(_averageAngleCalculationCount, standardDeviation));
             plotViewStandardDeviation.InvalidatePlot(true);
         }
 
@@ -161,9 +166,16 @@ namespace DifGPS
         {
             if (tsbConnect.Text == "Connect")
             {
-                serialPort1.Open();
-                tsbConnect.Text = "Disconnect";
-                _hdtCounter = 0;
+                try
+                {
+                    serialPort1.Open();
+                    tsbConnect.Text = "Disconnect";
+                    _hdtCounter = 0;
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
             }
             else
             {
@@ -259,15 +271,13 @@ namespace DifGPS
 
                         AddToAverageAngleFunctionSeries(_averageAngle, _standardDeviation);
 
-                        // Unlike the other outputs, this label is written directly rather than
-                        // through tgui.
-                        lblNorthOfset.Text = calculateNorthOffset(_averageAngle).ToString("N3");
+                        tgui.UpdateLabel(lblNorthOfset, calculateNorthOffset(_averageAngle).ToString("N3"));
                         // The angle list and counter reset together so the next batch starts
                         // empty.
                         angles.Clear();
                         _arraySizeCounter = 0;
 
-                        txtConsole.Clear();
+                        tgui.UpdateTextBox(txtConsole, "");
                     }
                 }
             }
@@ -291,10 +301,7 @@ namespace DifGPS
                 }
                 catch (Exception)
                 {
-                    // A single unparsable line discards every value read so far and leaves one 0,
-                    // so the result then ignores the earlier averages.
-                    avgList.Clear();
-                    avgList.Add(0);
+                    // A line that does not parse, such as text typed into the list, is skipped.
                 }
             }
             return Helper.GetAverageAngle(avgList);

@@ -29,6 +29,7 @@ namespace DifGPS.Tests
             receiver.StandardInput.Close();
             receiver.WaitForExit(5000);
             File.Delete(SettingsPath);
+            Control.CheckForIllegalCrossThreadCalls = false;
         }
 
         private void Send(params string[] lines)
@@ -78,6 +79,8 @@ namespace DifGPS.Tests
         [Fact]
         public void BatchesShowAveragesAndOffsetsAndArePlotted()
         {
+            // Cross-thread control calls throw, as on Windows under a debugger.
+            Control.CheckForIllegalCrossThreadCalls = true;
             Connected(3, main =>
             {
                 Send("$GPHDT,350.0,T", "$GPGGA,120000.00,4100.0,N,02900.0,E,4,12,0.8,50.0,M,35.0,M,,*00", "$GPHDT,354.0,T");
@@ -179,6 +182,26 @@ namespace DifGPS.Tests
                 PumpUntil(() => Text(main, "lblDataCount") == "1");
                 Assert.Equal("1", Text(main, "lblDataCount"));
                 Assert.Equal("3", Text(main, "lblCurrentAngle"));
+
+                connect.PerformClick();
+                receiver.StandardInput.Close();
+                receiver.WaitForExit(5000);
+                var messages = 0;
+                using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+                {
+                    timer.Tick += (sender, e) =>
+                    {
+                        foreach (var message in Application.OpenForms.Cast<Form>().Where(f => f != main).ToArray())
+                        {
+                            messages++;
+                            message.Close();
+                        }
+                    };
+                    timer.Start();
+                    connect.PerformClick();
+                }
+                Assert.Equal(1, messages);
+                Assert.Equal("Connect", connect.Text);
             });
         }
 
