@@ -12,6 +12,13 @@ namespace DifGPS.Tests
     {
         public static readonly string SettingsPath = Path.Combine(Application.StartupPath, "Settings.txt");
 
+        // xunit's exit watchdog would otherwise make the process's first System.Threading.Timer
+        // while Mono shuts down, which can abort Mono after the tests have passed.
+        static FormTests()
+        {
+            new System.Threading.Timer(state => { }).Dispose();
+        }
+
         public static frmMain StartMain(string settings)
         {
             File.WriteAllText(SettingsPath, settings);

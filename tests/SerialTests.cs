@@ -142,7 +142,8 @@ namespace DifGPS.Tests
             {
                 Find<CheckBox>(main, "chkAdd90").Checked = true;
                 Send("$GPHDT,abc,T", "$GPHDT,12.5,T");
-                PumpUntil(() => Text(main, "lblDataCount") == "2");
+                PumpUntil(() => Text(main, "lblCurrentAngle") == "102.5");
+                Assert.Equal("2", Text(main, "lblDataCount"));
                 Assert.Contains("FormatException", Text(main, "txtConsole"));
                 Assert.Equal("102.5", Text(main, "lblCurrentAngle"));
             });
@@ -179,7 +180,7 @@ namespace DifGPS.Tests
                 Assert.Equal("2", Text(main, "lblDataCount"));
 
                 connect.PerformClick();
-                PumpUntil(() => Text(main, "lblDataCount") == "1");
+                PumpUntil(() => Text(main, "lblCurrentAngle") == "3");
                 Assert.Equal("1", Text(main, "lblDataCount"));
                 Assert.Equal("3", Text(main, "lblCurrentAngle"));
 
